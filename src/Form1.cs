@@ -136,6 +136,7 @@ namespace OkayCounterv2._0
             t_break.Stop();
             t_class.Start();
             b_endB.Enabled = false;
+            b_startB.Enabled = true;
             listening = true;
         }
 
@@ -143,6 +144,8 @@ namespace OkayCounterv2._0
         {
             t_class.Stop();
             Console.WriteLine(break_seconds);
+            b_startB.Enabled = false;
+            b_endB.Enabled = false;
             listening = false;
         }
     }

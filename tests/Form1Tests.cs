@@ -101,6 +101,7 @@ namespace OkayCounterv2._0.Tests
             Assert.Equal("00:00:00", Text("timerLabel"));
             Assert.Equal("0000", Text("tb_okay"));
             Button("b_endB").PerformClick();
+            Assert.True(Button("b_startB").Enabled);
             microphone.WriteLine("k");
             Assert.Equal("0001", WaitFor("tb_okay", "0001"));
             Assert.Equal("000", Text("tb_alright"));
