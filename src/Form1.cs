@@ -53,9 +53,9 @@ namespace OkayCounterv2._0
         {
             // Recognition keeps running during breaks and after the class ends; this flag is what
             // stops counting there.
-            if (listening == true)
+            if (listening)
             {
-                string word = e.Result.Text.ToString();
+                string word = e.Result.Text;
                 // "k" counts as okay and "right" as alright; any other recognized text falls
                 // through uncounted.
                 if (word == "okay" || word == "k")
@@ -105,14 +105,10 @@ namespace OkayCounterv2._0
 
             timerLabel.Text = hr + ":" + mn + ":" + sc;
 
-            // The counters are copied to locals first; the recognizer can raise its event between
-            // ticks, and the copies keep one consistent value per refresh.
-            int okay_val = okay;
-            int right_val = alright;
             // Padding is a minimum width only: okays show four digits and alrights three, so 1000
             // alrights print as "1000" in the narrower box.
-            string o = okay_val.ToString().PadLeft(4, '0');
-            string r = right_val.ToString().PadLeft(3, '0');
+            string o = okay.ToString().PadLeft(4, '0');
+            string r = alright.ToString().PadLeft(3, '0');
             tb_okay.Text = o;
             tb_alright.Text = r;
         }
