@@ -35,11 +35,11 @@ namespace OkayCounterv2._0
             recog.RequestRecognizerUpdate();
             recog.LoadGrammarAsync(grammar);
             recog.SetInputToDefaultAudioDevice();
-            recog.SpeechRecognized += new EventHandler<SpeechRecognizedEventArgs>(sRecognize_SpeechRecognized);
+            recog.SpeechRecognized += new EventHandler<SpeechRecognizedEventArgs>(recog_SpeechRecognized);
             // RecognizeMode.Multiple keeps listening after each match instead of stopping after
             // the first word.
             recog.RecognizeAsync(RecognizeMode.Multiple);
-            recog.SpeechRecognitionRejected += new EventHandler<SpeechRecognitionRejectedEventArgs>(sRecognize_SpeechRecognitionRejected);
+            recog.SpeechRecognitionRejected += new EventHandler<SpeechRecognitionRejectedEventArgs>(recog_SpeechRecognitionRejected);
             t_refresh.Start();
 
             // Only Start Class is usable at first; each handler enables the next step in the
@@ -49,7 +49,7 @@ namespace OkayCounterv2._0
             b_endC.Enabled = false;
         }
 
-        private void sRecognize_SpeechRecognized(object sender, SpeechRecognizedEventArgs e)
+        private void recog_SpeechRecognized(object sender, SpeechRecognizedEventArgs e)
         {
             // Recognition keeps running during breaks and after the class ends; this flag is what
             // stops counting there.
@@ -68,7 +68,7 @@ namespace OkayCounterv2._0
                 }
             }
         } 
-        private void sRecognize_SpeechRecognitionRejected(object sender, SpeechRecognitionRejectedEventArgs e)
+        private void recog_SpeechRecognitionRejected(object sender, SpeechRecognitionRejectedEventArgs e)
         {
             //no implementation
         }
